@@ -3,7 +3,6 @@ using System.Reflection;
 namespace UnityEngine;
 
 public record struct Vector3(float x, float y, float z);
-
 public class Transform { public Vector3 position, localScale = new(1, 1, 1); }
 public class MonoBehaviour {
 	public GameObject gameObject;
