@@ -28,7 +28,7 @@ public class Birds : MonoBehaviour {
 			{
 				bird_dead[i] = true;
 			}
-			else
+			else if(!bird_dead[i])
 			{
 				notDead = i;
 			}

@@ -13,8 +13,8 @@ public class GameTests {
 	[Fact]
 	public void LastBirdUpWinsAndGameReloads() {
 		var birds = Game.Load();
-		foreach (var i in new[] { 0, 1, 3 })
-			birds.birds[i].transform.position = new(0, -1, 0);
+		birds.bird_dead = [false, true, false, true];
+		birds.birds[0].transform.position = new(0, -1, 0);
 		GameObject.Frame(5);
 		Assert.Equal("Green Wins!", birds.wintext.GetComponent<TextMesh>().text);
 		Assert.Null(Application.loadedLevel);
